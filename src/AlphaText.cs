@@ -4,10 +4,6 @@ public class AlphaText : MonoBehaviour
 	public float speedFade;
 	private float count;
 
-	public AlphaText()
-	{
-	}
-
 	private void Start()
 	{
 	}

@@ -4,10 +4,6 @@ public class ControlScene : MonoBehaviour
 	public AudioClip sfxButton;
 	private bool oneshotSfx;
 
-	public ControlScene()
-	{
-	}
-
 	private void Update()
 	{
 		if (Input.anyKeyDown && !this.oneshotSfx)
